@@ -1,0 +1,72 @@
+namespace rennero
+{
+	/// <summary>
+	/// Classe contenant le resultat d'une execution de commande DOS.
+	/// </summary>
+	public sealed class LicenceRecord
+	{
+		//Equivalent code DOS.
+		private string dosCode;
+
+		//Resultats standard.
+		private string standardOutput;
+
+		//Resultat d'erreur.
+		private string errorOutput;
+
+		/// <summary>
+		/// Constructeur de la classe.
+		/// </summary>
+		/// <param name="code">Code retour.</param>
+		/// <param name="output">Stdout.</param>
+		/// <param name="error">Stderr.</param>
+		public LicenceRecord(string code, string output, string error)
+		{
+			this.dosCode = code;
+			this.standardOutput = output;
+			this.errorOutput = error;
+		}
+
+		/// <summary>
+		/// Methode retournant le code DOS.
+		/// </summary>
+		/// <returns></returns>
+		public string GetTitle()
+		{
+			return this.dosCode;
+		}
+
+        public void SetTitle(string value)
+        {
+            this.dosCode = value;
+        }
+
+        /// <summary>
+		/// Methode retournant les resultats conformes.
+		/// </summary>
+		/// <returns></returns>
+		public string GetCode()
+		{
+			return this.standardOutput;
+		}
+
+        public void SetCode(string value)
+        {
+            this.standardOutput = value;
+        }
+
+        /// <summary>
+		/// Methode retournant les resultats en erreurs.
+		/// </summary>
+		/// <returns></returns>
+		public string GetOwner()
+		{
+			return this.errorOutput;
+		}
+
+        public void SetOwner(string value)
+        {
+            this.errorOutput = value;
+        }
+	}
+}

@@ -222,7 +222,7 @@ namespace rennero
 			try
 			{
 				//Ouverture du site.
-				System.Diagnostics.Process.Start("http://www.software.example");
+				UrlHelper.OpenUrl("http://www.software.example", false);
 			}
 			catch
 			{

@@ -1,3 +1,4 @@
+using rennero;
 using rennero.common.checker.Properties;
 using System;
 using System.Collections.Generic;
@@ -9,7 +10,7 @@ using System.Windows.Forms;
 
 public sealed partial class CheckerForm : Form
 {
-    public ScanSession Session;
+    public LicenceFileReader Session;
     public List<ResultItem> Results;
     private string configPath;
     private string configParam;
@@ -64,7 +65,7 @@ public sealed partial class CheckerForm : Form
         base.TopMost = AppSettings.AlwaysOnTop;
         this.toolStrip.Renderer = new BorderlessToolStripRenderer();
         this.Results = new List<ResultItem>();
-        this.Session = new ScanSession();
+        this.Session = new LicenceFileReader();
         this.configPath = configPath;
         this.configParam = configParam;
         this.ShowPage(PageState.Begin);
@@ -157,7 +158,7 @@ public sealed partial class CheckerForm : Form
 
     private void AnalyseEntries()
     {
-        foreach (ScanEntry entry in this.Session.GetEntries())
+        foreach (ConfigEntry entry in this.Session.GetEntries())
         {
             LicenceFileReader reader = new LicenceFileReader(entry.GetPath(), AppSettings.Keys.GetLicenceKey());
             reader.LoadFile();
@@ -386,7 +387,7 @@ public sealed partial class CheckerForm : Form
     {
         try
         {
-            Process.Start("http://support.rennero.fr");
+            UrlHelper.OpenUrl("http://support.rennero.fr", false);
         }
         catch (Exception)
         {
@@ -400,7 +401,7 @@ public sealed partial class CheckerForm : Form
         {
             try
             {
-                Process.Start(url + "/repairanalytics/index.php/offres/facturesav/" + (string) this.webButton.Tag);
+                UrlHelper.OpenUrl(url + "/repairanalytics/index.php/offres/facturesav/" + (string) this.webButton.Tag, false);
             }
             catch (Exception)
             {

@@ -71,6 +71,19 @@ namespace rennero
 		#region methodes d'instance
 
 		/// <summary>
+		/// Lit le fichier donne avec la cle donnee.
+		/// </summary>
+		/// <param name="path">Nom du fichier de configuration.</param>
+		/// <param name="lang">Lang.</param>
+		/// <returns></returns>
+		public bool Load(string path, string lang)
+		{
+			this.filePath = path;
+			this.language = lang;
+			return this.LoadFile();
+		}
+
+		/// <summary>
 		/// Retourne le chemin du fichier de configuration.
 		/// </summary>
 		/// <returns></returns>

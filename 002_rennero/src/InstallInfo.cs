@@ -1,0 +1,12 @@
+namespace rennero
+{
+	/// <summary>
+	/// Version trouvee par InstallationDetector : majeure, mineure, build.
+	/// </summary>
+	public sealed class InstallInfo
+	{
+		public int im;
+		public int il;
+		public int io;
+	}
+}

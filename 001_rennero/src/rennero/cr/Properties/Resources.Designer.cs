@@ -66,6 +66,42 @@ namespace rennero.cr.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Date de diffusion.
+        /// </summary>
+        public static string _TxtDateDiffusion {
+            get {
+                return ResourceManager.GetString("_TxtDateDiffusion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Site web.
+        /// </summary>
+        public static string _TxtSiteWeb {
+            get {
+                return ResourceManager.GetString("_TxtSiteWeb", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Version.
+        /// </summary>
+        public static string _TxtVersion {
+            get {
+                return ResourceManager.GetString("_TxtVersion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Pour Windows.
+        /// </summary>
+        public static string _TxtWindows {
+            get {
+                return ResourceManager.GetString("_TxtWindows", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Annuler.
         /// </summary>
         public static string cmdAnnuler {

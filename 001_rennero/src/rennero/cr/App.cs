@@ -1,12 +1,19 @@
 using System;
 using System.Windows;
-namespace XamlGeneratedNamespace {
-    public sealed class GeneratedApplication : System.Windows.Application {
+namespace rennero.cr {
+    public sealed class App : System.Windows.Application {
         /// <summary>
-        /// XamlGeneratedNamespace.GeneratedApplication
+        /// rennero.cr.App
         /// </summary>
 
-        public GeneratedApplication() {
+        public App() {
+        }
+
+        /// <summary>
+        /// Closing the main window ends Run, so Startup saves the options even while help is open.
+        /// </summary>
+        public void InitializeComponent() {
+            this.ShutdownMode = ShutdownMode.OnMainWindowClose;
         }
         
         /// <summary>
@@ -16,7 +23,7 @@ namespace XamlGeneratedNamespace {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
         [System.STAThreadAttribute()]
         public static void Main() {
-            XamlGeneratedNamespace.GeneratedApplication app = new XamlGeneratedNamespace.GeneratedApplication();
+            rennero.cr.App app = new rennero.cr.App();
             app.Run();
         }
     }

@@ -149,6 +149,23 @@ public class CheckerJobTests : TestFiles
     }
 
     [Fact]
+    public void The_top_switch_keeps_the_window_on_top()
+    {
+        string session = Write("session.txt");
+        Program.Main(new[] { "-silent", "-top", "-config", session });
+        Assert.True(AppSettings.AlwaysOnTop);
+        using (CheckerForm form = new CheckerForm())
+        {
+            Assert.True(form.TopMost);
+        }
+        AppSettings.AlwaysOnTop = false;
+        using (CheckerForm form = new CheckerForm())
+        {
+            Assert.False(form.TopMost);
+        }
+    }
+
+    [Fact]
     public void A_silent_start_that_finds_nothing_ends_without_a_window()
     {
         string licence = Write("ok.lic", "*EDITOR=SN-2");

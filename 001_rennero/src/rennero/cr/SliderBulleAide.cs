@@ -46,6 +46,7 @@ namespace rennero.cr
                 //  Formate la bulle d'aide automatique en fonction de la valeur du. Slider
                 switch (this.Name)
                 {
+                    case "PremiereBande":
                     case "DeuxiemeBande":
                     case "TroisiemeBandesMultiplicateur":
                     case "QuatriemeBandesMultiplicateur":

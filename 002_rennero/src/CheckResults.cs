@@ -175,7 +175,7 @@ public sealed class CheckResults
     }
 
     /// <summary>
-    /// Ouvre une cle donnee par son chemin complet (HKEY_LOCAL_MACHINE\..., HKLM\..., ...).
+    /// Ouvre une cle donnee par son chemin complet (HKEY_LOCAL_MACHINE\...).
     /// </summary>
     private static RegistryKey OpenRegistryKey(string path)
     {
@@ -185,10 +185,10 @@ public sealed class CheckResults
         RegistryKey root;
         switch (hive)
         {
-            case "HKEY_LOCAL_MACHINE": case "HKLM": root = Registry.LocalMachine; break;
-            case "HKEY_CURRENT_USER": case "HKCU": root = Registry.CurrentUser; break;
-            case "HKEY_CLASSES_ROOT": case "HKCR": root = Registry.ClassesRoot; break;
-            case "HKEY_USERS": case "HKU": root = Registry.Users; break;
+            case "HKEY_LOCAL_MACHINE": root = Registry.LocalMachine; break;
+            case "HKEY_CURRENT_USER": root = Registry.CurrentUser; break;
+            case "HKEY_CLASSES_ROOT": root = Registry.ClassesRoot; break;
+            case "HKEY_USERS": root = Registry.Users; break;
             case "HKEY_CURRENT_CONFIG": root = Registry.CurrentConfig; break;
             default: return null;
         }

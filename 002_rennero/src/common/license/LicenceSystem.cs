@@ -21,8 +21,7 @@ namespace rennero.common.license
             m_FichierLicence = FichierLicence;
             m_FichierCle = FichierCle;
             m_NoUI = NoUI;
-            m_DossierInstalle = Path.Combine(Path.Combine(Path.Combine(
-                Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Rennero"), GUIDApplication), GUIDModule);
+            m_DossierInstalle = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Rennero", GUIDApplication, GUIDModule);
 
             m_Licence = Lire(m_FichierLicence, m_FichierCle);
             if (m_Licence == null)

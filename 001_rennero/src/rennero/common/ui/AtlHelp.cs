@@ -25,7 +25,7 @@ namespace rennero.common.ui
         /// </summary>
         public bool AfficherPageAccueil()
         {
-            string page = Path.Combine(Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), "doc"), "index.html");
+            string page = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), "doc", "index.html");
             if (!File.Exists(page))
             {
                 return false;

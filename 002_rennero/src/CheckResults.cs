@@ -90,11 +90,8 @@ public sealed class CheckResults
     /// </summary>
     public bool IsDateValid()
     {
-        long limit = this.reader.GetTimeLimit();
-        DateTime date;
-        return limit == 0
-            || (DateTime.TryParseExact(limit.ToString(CultureInfo.InvariantCulture), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date)
-                && date >= DateTime.Today);
+        LicenceInfo info = new LicenceInfo(this.reader);
+        return this.reader.GetTimeLimit() == 0 || (info.wx() == en.Date && info.wy() >= DateTime.Today);
     }
 
     /// <summary>

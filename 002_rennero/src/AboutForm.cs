@@ -151,12 +151,8 @@ namespace rennero
 		}
 		private void LicenceButton_Click(object sender, EventArgs e)
 		{
-			try
-			{
-				//Ouverture du contrat client.
-				System.Diagnostics.Process.Start("http://rennero.free.fr/LicenceClassic.txt");
-			}
-			catch
+			//Ouverture du contrat client.
+			if (!UrlHelper.OpenUrl("http://rennero.free.fr/LicenceClassic.txt", false))
 			{
 				MessageBox.Show(Properties.Resources.txtErreurLicence, Properties.Resources.txtNomChecker, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using rennero;
 using rennero.common.license;
 using Xunit;
 
@@ -113,6 +114,17 @@ public class CheckerJobTests : TestFiles
         {
             Field<ToolStripMenuItem>(form, "aboutMenuItem").PerformClick();
             Assert.Contains("http://support.rennero.fr", BrowserLog());
+        }
+    }
+
+    [Fact]
+    public void The_about_box_contract_button_opens_the_licence_page()
+    {
+        using (AboutForm about = new AboutForm("Titre", "Sous-titre", "Copyright", null, "Contrat", "contrat.pdf"))
+        {
+            about.Show();
+            Field<Button>(about, "licenceButton").PerformClick();
+            Assert.Contains("http://rennero.free.fr/LicenceClassic.txt", BrowserLog());
         }
     }
 

@@ -366,12 +366,12 @@ namespace rennero.cr
             dlg.SetLogo(myBitmapImage);
 
             // The about box is made topmost only when the always-on-top option is on, then owned
-            // by the current main window and shown modally.
+            // by the current main window, by none from -about where no App runs, and shown modally.
             if (m_Options.m_PremierPlan)
             {
                 dlg.Topmost = true;
             }
-            dlg.Owner = System.Windows.Application.Current.MainWindow;
+            dlg.Owner = System.Windows.Application.Current?.MainWindow;
             dlg.ShowDialog();
         }
 

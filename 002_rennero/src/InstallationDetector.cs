@@ -39,7 +39,7 @@ namespace rennero
 			}
 
 			//Pour toutes versions d'OS.
-			detected = this.DetectFromServiceVersion("Microsoft\\Windows\\CurrentVersion\\Internet Settings");
+			detected = this.DetectFromServiceVersion("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Internet Settings");
 			if (detected != null)
 			{
 				result = detected;
@@ -126,11 +126,13 @@ namespace rennero
 			if (key != null)
 			{
 				string version = (string)key.GetValue("svcVersion");
+				key.Close();
 				if (version != null && version != string.Empty)
 				{
-					result.im = 1;
-					result.il = 0;
-					result.io = System.Convert.ToInt32(version.Substring(version.Length - 1, 1));
+					Version parsed = new Version(version);
+					result.im = parsed.Major;
+					result.il = parsed.Minor;
+					result.io = parsed.Build;
 
 					return result;
 				}
@@ -166,11 +168,12 @@ namespace rennero
 				int build = 0;
 				try
 				{
-					build = (int)key.GetValue("Build");
+					build = System.Convert.ToInt32(key.GetValue("Build"));
 				}
 				catch (Exception)
 				{
 				}
+				key.Close();
 
 				if (version != 0)
 				{
@@ -192,6 +195,10 @@ namespace rennero
 					catch (Exception)
 					{
 						return null;
+					}
+					finally
+					{
+						key.Close();
 					}
 
 					if (version != 0)

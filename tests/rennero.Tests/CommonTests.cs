@@ -59,11 +59,16 @@ public class CommonTests : TestFiles
     public void The_installed_version_is_read_from_the_registry()
     {
         RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Internet Explorer");
-        key.SetValue("svcVersion", "11.0.9");
+        key.SetValue("svcVersion", "11.0.9600.17843");
         try
         {
             InstallInfo found = new InstallationDetector().DetectInstallation();
-            Assert.Equal(new[] { 1, 0, 9 }, new[] { found.im, found.il, found.io });
+            Assert.Equal(new[] { 11, 0, 9600 }, new[] { found.im, found.il, found.io });
+
+            key.SetValue("Version Vector", 1);
+            key.SetValue("Build", "9600");
+            found = new InstallationDetector().DetectInstallation();
+            Assert.Equal(new[] { 4, 0, 9600 }, new[] { found.im, found.il, found.io });
         }
         finally
         {

@@ -28,7 +28,8 @@ public class CommonTests : TestFiles
         tools.Ajouter(Tool("B"));
         tools.Ajouter(Tool("C"));
         tools.Ajouter(null);
-        tools.Enregistrer();
+        Assert.True(tools.Enregistrer());
+        Assert.False(new AtlTools(Path.Combine(Folder, "no-such-folder", "tools.xml")).Enregistrer());
 
         AtlTools reopened = new AtlTools(file).Ouvrir();
         Assert.Equal(new[] { "A", "B", "C" }, reopened.Tools.Select(t => t.m_Nom));

@@ -2,7 +2,7 @@
  * Keeps an ordered list of AtlTool objects that XmlSerializer writes to one file and reads back
  * from it, as repeated Tool elements under a Tools root, through the Tools array property. Ouvrir
  * returns a new instance rather than filling this one, and both it and Enregistrer swallow every
- * exception. MAJListe and MAJMenu copy the list into the controls only once, so they must be
+ * exception; Enregistrer returns false when saving failed. MAJListe and MAJMenu copy the list into the controls only once, so they must be
  * called again after Ajouter, Monter, Descendre or Supprimer.
  */
 using System;
@@ -66,19 +66,21 @@ namespace rennero.common
         }
 
         // Fonction d'enregistrement
-        public void Enregistrer()
+        public bool Enregistrer()
         {
             XmlSerializer s = new XmlSerializer(typeof(AtlTools));
             try
             {
-                // A null path or any I/O or serialization failure ends in the empty catch without
-                // any signal.
+                // A null path or any I/O or serialization failure ends in the catch, which
+                // returns false.
                 TextWriter w = new StreamWriter(m_NomFichier);
                 s.Serialize(w, this);
                 w.Close();
+                return true;
             }
             catch
             {
+                return false;
             }
         }
 

@@ -79,11 +79,10 @@ namespace rennero
 		}
 		private void AboutForm_Load(object sender, EventArgs e)
 		{
-			Assembly entryAssembly = Assembly.GetEntryAssembly();
-			this.Text = this.Text + " : " + entryAssembly.GetName().Name;
+			this.Text = this.Text + " : " + this.title;
 
 			AssemblyCopyrightAttribute copyrightAttribute = (AssemblyCopyrightAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyCopyrightAttribute));
-			this.copyrightLabel.Text = copyrightAttribute.Copyright;
+			this.copyrightLabel.Text = string.IsNullOrEmpty(this.copyright) ? copyrightAttribute.Copyright : this.copyright;
 
 			if (this.licence != null)
 			{
@@ -148,6 +147,7 @@ namespace rennero
 		{
 			LicenceTextForm licenceTextForm = new LicenceTextForm();
 			licenceTextForm.ShowDialog();
+			licenceTextForm.Dispose();
 		}
 		private void LicenceButton_Click(object sender, EventArgs e)
 		{
@@ -368,8 +368,8 @@ namespace rennero
 			// footerLabel
 			// 
 			this.footerLabel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-			resources.ApplyResources(this.footerLabel, "iq");
-			this.footerLabel.Name = "iq";
+			resources.ApplyResources(this.footerLabel, "ii");
+			this.footerLabel.Name = "ii";
 			// 
 			// AboutForm
 			// 

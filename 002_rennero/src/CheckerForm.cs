@@ -273,6 +273,7 @@ public sealed partial class CheckerForm : Form
                 return;
             }
             base.Close();
+            return;
         }
         this.ShowPage(PageState.Results);
     }
@@ -381,6 +382,7 @@ public sealed partial class CheckerForm : Form
         about.SetLogo(Resources.titre);
         about.HideContractButton();
         about.ShowDialog();
+        about.Dispose();
     }
 
     private void OnSupportSiteClick(object sender, EventArgs e)

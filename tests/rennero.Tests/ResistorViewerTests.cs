@@ -53,6 +53,10 @@ public class ResistorViewerTests : TestFiles
         Assert.Equal(4700, reopened.m_DerniereValeur);
         Assert.Equal(3, reopened.m_DerniereTolerance);
         Assert.True(reopened.m_PremierPlan);
+
+        reopened.m_DerniereValeur = 220;
+        reopened.Enregistrer();
+        Assert.Equal(220, new OptionsCR(file).Ouvrir().m_DerniereValeur);
     }
 
     [Fact]

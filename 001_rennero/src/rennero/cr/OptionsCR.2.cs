@@ -424,14 +424,14 @@ namespace rennero.cr
             try
             {
                 // XmlSerializer builds the result through the parameterless constructor, so
-                // members missing from the file keep the defaults set there. The returned object's
-                // path is also chosen again from the program-folder default rather than copied
-                // from dp.
+                // members missing from the file keep the defaults set there. Its path is then
+                // copied from dp, so Enregistrer writes back to the file read.
                 XmlSerializer s = new XmlSerializer(typeof(OptionsCR));
-                TextReader r = new StreamReader(dp);
-                monOption = (OptionsCR)s.Deserialize(r);
-                r.Close();
-                r.Dispose();
+                using (TextReader r = new StreamReader(dp))
+                {
+                    monOption = (OptionsCR)s.Deserialize(r);
+                }
+                monOption.dp = dp;
                 // Set after reading because this flag is itself a public field stored in the file.
                 monOption.m_IsDefaultLoaded = false;
             }

@@ -61,8 +61,8 @@ namespace rennero.cr
         }
 
         /// <summary>
-        /// Resolved settings path. It is not persisted, so an instance produced by deserialization
-        /// keeps the path found by its own parameterless constructor.
+        /// Resolved settings path. It is not persisted, so Ouvrir copies the path it read onto the
+        /// instance that deserialization produces.
         /// </summary>
         [XmlIgnore]
         private string dr = string.Empty;
@@ -329,13 +329,13 @@ namespace rennero.cr
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(OptionsCR));
-                TextReader textreader = new StreamReader(FileName);
                 // Deserialize creates its own instance through the parameterless constructor, so
-                // on success the returned object's dr is the default resolution rather than
-                // FileName.
-                opts = (OptionsCR)serializer.Deserialize(textreader);
-                textreader.Close();
-                textreader.Dispose();
+                // its dr is set to FileName here for Enregistrer to write back to the file read.
+                using (TextReader textreader = new StreamReader(FileName))
+                {
+                    opts = (OptionsCR)serializer.Deserialize(textreader);
+                }
+                opts.dr = FileName;
                 // Marks that the values came from a file. The paths that only load defaults leave
                 // this flag true.
                 opts.m_IsDefaultLoaded = false;

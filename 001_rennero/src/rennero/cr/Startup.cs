@@ -150,8 +150,8 @@ namespace rennero.cr
         }
 
         /// <summary>
-        /// Returns the first process with the same process name but a different Id, or null when
-        /// none is found.
+        /// Returns the first process with the same process name but a different Id that runs from
+        /// this executable, or null when none is found.
         /// </summary>
         public static Process RunningInstance()
         {
@@ -168,7 +168,7 @@ namespace rennero.cr
                 {
                     //Make sure that the process is running from the exe file.
                     if (Assembly.GetExecutingAssembly().Location.Replace("/",
-                        "\\") == current.MainModule.FileName)
+                        "\\") == process.MainModule.FileName)
                     {
                         //Return the other process instance.
                         return process;
@@ -484,6 +484,11 @@ namespace rennero.cr
                 key_RESISTORVIEWER_COMOBJ_REF.SetValue("Version", AtlCommonTools.GetAssemblyVersion(Assembly.GetExecutingAssembly()));
 
                 // Fermeture
+                key_RESISTORVIEWER_COMOBJ_REF.Close();
+                key_RESISTORVIEWER_COMOBJ.Close();
+                key_RESISTORVIEWER.Close();
+                key_COMOBJ.Close();
+                key_RENNERO.Close();
                 key_SOFTWARE.Close();
             }
             catch

@@ -2,8 +2,9 @@
  * Keeps an ordered list of AtlTool objects that XmlSerializer writes to one file and reads back
  * from it, as repeated Tool elements under a Tools root, through the Tools array property. Ouvrir
  * returns a new instance rather than filling this one, and both it and Enregistrer swallow every
- * exception; Enregistrer returns false when saving failed. MAJListe and MAJMenu copy the list into the controls only once, so they must be
- * called again after Ajouter, Monter, Descendre or Supprimer.
+ * exception; Enregistrer returns false when saving failed. MAJListe and MAJMenu copy the list into
+ * the controls only once, so they must be called again after Ajouter, Monter, Descendre or
+ * Supprimer.
  */
 using System;
 using System.Collections;

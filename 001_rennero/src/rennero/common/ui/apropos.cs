@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
@@ -52,7 +51,7 @@ namespace rennero.common.ui
         public void SetSiteWeb(string texte, string adresse)
         {
             Hyperlink lien = new Hyperlink(new Run(adresse)) { NavigateUri = new Uri(adresse) };
-            lien.RequestNavigate += (s, e) => Process.Start(e.Uri.AbsoluteUri);
+            lien.RequestNavigate += (s, e) => UrlHelper.OpenUrl(e.Uri.AbsoluteUri, false);
             m_SiteWeb.Inlines.Clear();
             m_SiteWeb.Inlines.Add(new Run(texte + " : "));
             m_SiteWeb.Inlines.Add(lien);

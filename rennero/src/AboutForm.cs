@@ -86,11 +86,11 @@ namespace rennero
 
 			if (this.licence != null)
 			{
-				this.licenceNameLabel.Text = Properties.Resources.txtLicenceNom + " : " + this.licence.qe();
-				this.licenceCompanyLabel.Text = Properties.Resources.txtLicenceSociete + " : " + this.licence.qg();
-				this.licenceNumberLabel.Text = Properties.Resources.txtLicenceNumero + " : " + this.licence.qh();
+				this.licenceNameLabel.Text = Properties.Resources.txtLicenceNom + " : " + this.licence.GetName();
+				this.licenceCompanyLabel.Text = Properties.Resources.txtLicenceSociete + " : " + this.licence.GetCompany();
+				this.licenceNumberLabel.Text = Properties.Resources.txtLicenceNumero + " : " + this.licence.GetNumber();
 
-				switch (this.licence.xa())
+				switch (this.licence.GetLicenceType())
 				{
 					case LicenceType.Beta:
 						this.licenceTypeLabel.Text = Properties.Resources.txtLicenceBeta;
@@ -114,7 +114,7 @@ namespace rennero
 					this.licenceTypeLabel.Text += " - " + Properties.Resources.txtExpire + " : " + this.licence.wy().ToLongDateString();
 				}
 
-				if (this.licence.xa() == LicenceType.Demo)
+				if (this.licence.GetLicenceType() == LicenceType.Demo)
 				{
 					this.warningLabel.Text = Properties.Resources.txtAvertissementDemo;
 					return;

@@ -56,16 +56,16 @@ namespace rennero
 		}
 
 		/// <summary>Nom du client.</summary>
-		public string qe() { return this.name; }
+		public string GetName() { return this.name; }
 
 		/// <summary>Societe du client.</summary>
-		public string qg() { return this.company; }
+		public string GetCompany() { return this.company; }
 
 		/// <summary>Numero de la licence.</summary>
-		public string qh() { return this.number; }
+		public string GetNumber() { return this.number; }
 
 		/// <summary>Type de la licence.</summary>
-		public LicenceType xa() { return this.type; }
+		public LicenceType GetLicenceType() { return this.type; }
 
 		/// <summary>Limite de la licence.</summary>
 		public en wx() { return this.limit; }

@@ -71,10 +71,10 @@ public class LicenceReadingTests : TestFiles
         {
             LicenceSystem system = new LicenceSystem(licence, app, key, module, true);
             LicenceInfo info = system.GetLicence();
-            Assert.Equal("Jean Martin", info.qe());
-            Assert.Equal("Martin SARL", info.qg());
-            Assert.Equal("SN-42", info.qh());
-            Assert.Equal(LicenceType.Professional, info.xa());
+            Assert.Equal("Jean Martin", info.GetName());
+            Assert.Equal("Martin SARL", info.GetCompany());
+            Assert.Equal("SN-42", info.GetNumber());
+            Assert.Equal(LicenceType.Professional, info.GetLicenceType());
             Assert.Equal(en.Date, info.wx());
             Assert.Equal(new DateTime(2030, 12, 31), info.wy());
 
@@ -82,7 +82,7 @@ public class LicenceReadingTests : TestFiles
             File.Delete(licence);
             File.Delete(key);
             LicenceInfo installed = new LicenceSystem(licence, app, key, module, true).GetLicence();
-            Assert.Equal("SN-42", installed.qh());
+            Assert.Equal("SN-42", installed.GetNumber());
         }
         finally
         {

@@ -74,7 +74,7 @@ namespace rennero.common.ui
                 return;
             }
             string type;
-            switch (info.xa())
+            switch (info.GetLicenceType())
             {
                 case LicenceType.Beta: type = LicenceResources.txtLicenceBeta; break;
                 case LicenceType.Demo: type = LicenceResources.txtLicenceDemo; break;
@@ -82,9 +82,9 @@ namespace rennero.common.ui
                 case LicenceType.Professional: type = LicenceResources.txtLicencePro; break;
                 default: type = LicenceResources.txtLicencePerso; break;
             }
-            m_Licence.Text = LicenceResources.txtLicenceNom + " : " + info.qe() + "\n"
-                + LicenceResources.txtLicenceSociete + " : " + info.qg() + "\n"
-                + LicenceResources.txtLicenceNumero + " : " + info.qh() + "\n"
+            m_Licence.Text = LicenceResources.txtLicenceNom + " : " + info.GetName() + "\n"
+                + LicenceResources.txtLicenceSociete + " : " + info.GetCompany() + "\n"
+                + LicenceResources.txtLicenceNumero + " : " + info.GetNumber() + "\n"
                 + type;
             m_Licence.Visibility = Visibility.Visible;
         }

@@ -5,8 +5,8 @@ namespace rennero
 	/// </summary>
 	public sealed class InstallInfo
 	{
-		public int im;
-		public int il;
-		public int io;
+		public int Major;
+		public int Minor;
+		public int Build;
 	}
 }

@@ -104,8 +104,8 @@ namespace rennero
 				string version = (string)key.GetValue("Version");
 				if (version != null && version != string.Empty)
 				{
-					result.im = 1;
-					result.il = 0;
+					result.Major = 1;
+					result.Minor = 0;
 
 					return result;
 				}
@@ -130,9 +130,9 @@ namespace rennero
 				if (version != null && version != string.Empty)
 				{
 					Version parsed = new Version(version);
-					result.im = parsed.Major;
-					result.il = parsed.Minor;
-					result.io = parsed.Build;
+					result.Major = parsed.Major;
+					result.Minor = parsed.Minor;
+					result.Build = parsed.Build;
 
 					return result;
 				}
@@ -177,9 +177,9 @@ namespace rennero
 
 				if (version != 0)
 				{
-					result.im = major;
-					result.il = minor;
-					result.io = build;
+					result.Major = major;
+					result.Minor = minor;
+					result.Build = build;
 
 					return result;
 				}
@@ -203,9 +203,9 @@ namespace rennero
 
 					if (version != 0)
 					{
-						result.im = major;
-						result.il = minor;
-						result.io = build;
+						result.Major = major;
+						result.Minor = minor;
+						result.Build = build;
 
 						return result;
 					}

@@ -64,12 +64,12 @@ public class CommonTests : TestFiles
         try
         {
             InstallInfo found = new InstallationDetector().DetectInstallation();
-            Assert.Equal(new[] { 11, 0, 9600 }, new[] { found.im, found.il, found.io });
+            Assert.Equal(new[] { 11, 0, 9600 }, new[] { found.Major, found.Minor, found.Build });
 
             key.SetValue("Version Vector", 1);
             key.SetValue("Build", "9600");
             found = new InstallationDetector().DetectInstallation();
-            Assert.Equal(new[] { 4, 0, 9600 }, new[] { found.im, found.il, found.io });
+            Assert.Equal(new[] { 4, 0, 9600 }, new[] { found.Major, found.Minor, found.Build });
         }
         finally
         {

@@ -30,12 +30,12 @@ namespace rennero
 		private Button licenceButton;
 		private Button licenceTextButton;
 		private Label licenceNumberLabel;
-		private Label statusLabel;
+		private Label versionInfoLabel;
 		private Label versionHeaderLabel;
 		private Label infoLabel1;
 		private Label infoLabel2;
 		private Label supportLinkLabel;
-		private TextBox versionTextBox;
+		private TextBox websiteTextBox;
 		private Label footerLabel;
 
 		/// <summary>
@@ -180,16 +180,16 @@ namespace rennero
 		}
 
 		/// <summary>
-		/// Methode changeant la valeur du numero de serie.
+		/// Methode changeant l'adresse du site affichee.
 		/// </summary>
 		/// <param name="value"></param>
-		public void SetVersionText(string value)
+		public void SetWebsiteText(string value)
 		{
-			this.versionTextBox.Text = value;
+			this.websiteTextBox.Text = value;
 		}
 
 		/// <summary>
-		/// Methode changeant la valeur de l'id ZE.
+		/// Methode changeant le texte du lien d'assistance.
 		/// </summary>
 		/// <param name="value"></param>
 		public void SetSupportLinkText(string value)
@@ -198,12 +198,12 @@ namespace rennero
 		}
 
 		/// <summary>
-		/// Methode changeant la version du moteur ZE.
+		/// Methode changeant les informations de version.
 		/// </summary>
 		/// <param name="value"></param>
-		public void SetStatusText(string value)
+		public void SetVersionInfo(string value)
 		{
-			this.statusLabel.Text = value;
+			this.versionInfoLabel.Text = value;
 		}
 
 		/// <summary>
@@ -248,12 +248,12 @@ namespace rennero
 			this.licenceButton = new System.Windows.Forms.Button();
 			this.licenceTextButton = new System.Windows.Forms.Button();
 			this.licenceNumberLabel = new System.Windows.Forms.Label();
-			this.statusLabel = new System.Windows.Forms.Label();
+			this.versionInfoLabel = new System.Windows.Forms.Label();
 			this.versionHeaderLabel = new System.Windows.Forms.Label();
 			this.infoLabel1 = new System.Windows.Forms.Label();
 			this.infoLabel2 = new System.Windows.Forms.Label();
 			this.supportLinkLabel = new System.Windows.Forms.Label();
-			this.versionTextBox = new System.Windows.Forms.TextBox();
+			this.websiteTextBox = new System.Windows.Forms.TextBox();
 			this.footerLabel = new System.Windows.Forms.Label();
 			((System.ComponentModel.ISupportInitialize)(this.logoPictureBox)).BeginInit();
 			this.SuspendLayout();
@@ -327,10 +327,10 @@ namespace rennero
 			resources.ApplyResources(this.licenceNumberLabel, "im");
 			this.licenceNumberLabel.Name = "im";
 			// 
-			// statusLabel
+			// versionInfoLabel
 			// 
-			resources.ApplyResources(this.statusLabel, "ik");
-			this.statusLabel.Name = "ik";
+			resources.ApplyResources(this.versionInfoLabel, "ik");
+			this.versionInfoLabel.Name = "ik";
 			// 
 			// versionHeaderLabel
 			// 
@@ -357,13 +357,13 @@ namespace rennero
 			this.supportLinkLabel.Name = "iz";
 			this.supportLinkLabel.Click += new System.EventHandler(this.SupportLink_Click);
 			// 
-			// versionTextBox
+			// websiteTextBox
 			// 
-			this.versionTextBox.BackColor = System.Drawing.Color.White;
-			this.versionTextBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
-			resources.ApplyResources(this.versionTextBox, "iy");
-			this.versionTextBox.Name = "iy";
-			this.versionTextBox.ReadOnly = true;
+			this.websiteTextBox.BackColor = System.Drawing.Color.White;
+			this.websiteTextBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			resources.ApplyResources(this.websiteTextBox, "iy");
+			this.websiteTextBox.Name = "iy";
+			this.websiteTextBox.ReadOnly = true;
 			// 
 			// footerLabel
 			// 
@@ -378,7 +378,7 @@ namespace rennero
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.White;
 			this.CancelButton = this.closeButton;
-			this.Controls.Add(this.versionTextBox);
+			this.Controls.Add(this.websiteTextBox);
 			this.Controls.Add(this.supportLinkLabel);
 			this.Controls.Add(this.infoLabel2);
 			this.Controls.Add(this.infoLabel1);
@@ -393,7 +393,7 @@ namespace rennero
 			this.Controls.Add(this.licenceHeaderLabel);
 			this.Controls.Add(this.licenceTypeLabel);
 			this.Controls.Add(this.copyrightLabel);
-			this.Controls.Add(this.statusLabel);
+			this.Controls.Add(this.versionInfoLabel);
 			this.Controls.Add(this.logoPictureBox);
 			this.Controls.Add(this.footerLabel);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;

@@ -376,9 +376,9 @@ public sealed partial class CheckerForm : Form
         Assembly executingAssembly = Assembly.GetExecutingAssembly();
         FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(executingAssembly.Location);
         AboutForm about = new AboutForm();
-        about.SetVersionText("www.rennero.fr");
+        about.SetWebsiteText("www.rennero.fr");
         about.SetSupportLinkText("mailto:rennero@rennero.fr");
-        about.SetStatusText(((((((Resources.txtVersion + " ") + versionInfo.FileVersion) + " ") + about.GetBitness()) + Environment.NewLine) + Resources._ApplicationDateRelease + Environment.NewLine));
+        about.SetVersionInfo(((((((Resources.txtVersion + " ") + versionInfo.FileVersion) + " ") + about.GetBitness()) + Environment.NewLine) + Resources._ApplicationDateRelease + Environment.NewLine));
         about.SetLogo(Resources.titre);
         about.HideContractButton();
         about.ShowDialog();

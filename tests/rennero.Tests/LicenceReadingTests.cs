@@ -114,10 +114,10 @@ public class LicenceReadingTests : TestFiles
         }
         using (AboutForm about = new AboutForm())
         {
-            about.SetStatusText("Version 1.0.0.0 " + about.GetBitness());
+            about.SetVersionInfo("Version 1.0.0.0 " + about.GetBitness());
             about.Show();
             Assert.False(Field<Label>(about, "licenceNameLabel").Visible);
-            Assert.Equal("Version 1.0.0.0 " + IntPtr.Size * 8 + " bits", Field<Label>(about, "statusLabel").Text);
+            Assert.Equal("Version 1.0.0.0 " + IntPtr.Size * 8 + " bits", Field<Label>(about, "versionInfoLabel").Text);
             Field<Button>(about, "closeButton").PerformClick();
             Assert.False(about.Visible);
         }

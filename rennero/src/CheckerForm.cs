@@ -38,8 +38,8 @@ public sealed partial class CheckerForm : Form
     private Label headerLabel;
     private ToolStrip toolStrip;
     private ToolStripDropDownButton menuButton;
+    private ToolStripMenuItem supportSiteMenuItem;
     private ToolStripMenuItem aboutMenuItem;
-    private ToolStripMenuItem quitMenuItem;
     private ToolStripSeparator menuSeparator;
     private PictureBox readerWaitPicture;
     private Label installListTitleLabel;
@@ -337,7 +337,7 @@ public sealed partial class CheckerForm : Form
 
     private void ShowSelectedResult()
     {
-        if ((this.resultListView.SelectedItems.Count <= 0))
+        if (this.resultListView.SelectedItems.Count <= 0)
         {
             this.descriptionLabel.Text = Resources.txtPasErreurSelect;
             this.supportButton.Enabled = false;
@@ -351,7 +351,7 @@ public sealed partial class CheckerForm : Form
             this.supportButton.Tag = result.GetSupportUrl();
             this.supportButton.Enabled = true;
             this.infoButton.Enabled = !string.IsNullOrEmpty(result.GetDetail());
-            if ((((result.GetInvoiceReference() != null)) && (result.GetInvoiceReference() != string.Empty)))
+            if (result.GetInvoiceReference() != null && result.GetInvoiceReference() != string.Empty)
             {
                 this.webButton.Tag = result.GetInvoiceReference();
                 this.webButton.Enabled = true;
@@ -378,7 +378,7 @@ public sealed partial class CheckerForm : Form
         AboutForm about = new AboutForm();
         about.SetWebsiteText("www.rennero.fr");
         about.SetSupportLinkText("mailto:rennero@rennero.fr");
-        about.SetVersionInfo(((((((Resources.txtVersion + " ") + versionInfo.FileVersion) + " ") + about.GetBitness()) + Environment.NewLine) + Resources._ApplicationDateRelease + Environment.NewLine));
+        about.SetVersionInfo(Resources.txtVersion + " " + versionInfo.FileVersion + " " + about.GetBitness() + Environment.NewLine + Resources._ApplicationDateRelease + Environment.NewLine);
         about.SetLogo(Resources.titre);
         about.HideContractButton();
         about.ShowDialog();
@@ -399,7 +399,7 @@ public sealed partial class CheckerForm : Form
     private void OnWebClick(object sender, EventArgs e)
     {
         string url = UrlHelper.GetBaseUrl(true, null);
-        if ((!string.IsNullOrEmpty(url)))
+        if (!string.IsNullOrEmpty(url))
         {
             try
             {
@@ -425,7 +425,7 @@ public sealed partial class CheckerForm : Form
         this.trayIcon.Icon = Resources.REPAIR;
         this.trayIcon.Text = Resources.txtTrayToolTip;
         this.trayIcon.Visible = true;
-        this.trayIcon.ShowBalloonTip(0x7d0);
+        this.trayIcon.ShowBalloonTip(2000);
         base.Visible = false;
     }
 
@@ -489,9 +489,9 @@ public sealed partial class CheckerForm : Form
         this.headerLabel = new Label();
         this.toolStrip = new ToolStrip();
         this.menuButton = new ToolStripDropDownButton();
-        this.aboutMenuItem = new ToolStripMenuItem();
+        this.supportSiteMenuItem = new ToolStripMenuItem();
         this.menuSeparator = new ToolStripSeparator();
-        this.quitMenuItem = new ToolStripMenuItem();
+        this.aboutMenuItem = new ToolStripMenuItem();
         this.logoPictureBox = new PictureBox();
         this.statusImageList = new ImageList(this.components);
         this.trayIcon = new NotifyIcon(this.components);
@@ -549,29 +549,25 @@ public sealed partial class CheckerForm : Form
         this.toolStrip.CanOverflow = false;
         this.toolStrip.GripMargin = new Padding(0);
         this.toolStrip.GripStyle = ToolStripGripStyle.Hidden;
-        ToolStripItemCollection items = this.toolStrip.Items;
-        ToolStripItem[] toolStripItems = new ToolStripItem[] { this.menuButton };
-        items.AddRange(toolStripItems);
+        this.toolStrip.Items.AddRange(new ToolStripItem[] { this.menuButton });
         this.toolStrip.LayoutStyle = ToolStripLayoutStyle.Flow;
         this.toolStrip.Name = "toolStrip1";
         this.toolStrip.RenderMode = ToolStripRenderMode.System;
         this.menuButton.Alignment = ToolStripItemAlignment.Right;
         this.menuButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
-        ToolStripItemCollection dropDownItems = this.menuButton.DropDownItems;
-        ToolStripItem[] itemArray2 = new ToolStripItem[] { this.aboutMenuItem, this.menuSeparator, this.quitMenuItem };
-        dropDownItems.AddRange(itemArray2);
+        this.menuButton.DropDownItems.AddRange(new ToolStripItem[] { this.supportSiteMenuItem, this.menuSeparator, this.aboutMenuItem });
         resources.ApplyResources(this.menuButton, "ts_menu");
         this.menuButton.Name = "ts_menu";
         this.menuButton.Padding = new Padding(2);
         this.menuButton.ShowDropDownArrow = false;
-        resources.ApplyResources(this.aboutMenuItem, "ts_mnu_a_propos");
-        this.aboutMenuItem.Name = "ts_mnu_a_propos";
-        this.aboutMenuItem.Click += new EventHandler(this.OnSupportSiteClick);
+        resources.ApplyResources(this.supportSiteMenuItem, "ts_mnu_a_propos");
+        this.supportSiteMenuItem.Name = "ts_mnu_a_propos";
+        this.supportSiteMenuItem.Click += new EventHandler(this.OnSupportSiteClick);
         this.menuSeparator.Name = "toolStripSeparator1";
         resources.ApplyResources(this.menuSeparator, "toolStripSeparator1");
-        this.quitMenuItem.Name = "ts_mnu_quit";
-        resources.ApplyResources(this.quitMenuItem, "ts_mnu_quit");
-        this.quitMenuItem.Click += new EventHandler(this.OnAboutClick);
+        this.aboutMenuItem.Name = "ts_mnu_quit";
+        resources.ApplyResources(this.aboutMenuItem, "ts_mnu_quit");
+        this.aboutMenuItem.Click += new EventHandler(this.OnAboutClick);
         this.logoPictureBox.BackColor = Color.Transparent;
         this.logoPictureBox.Image = Resources.icone;
         resources.ApplyResources(this.logoPictureBox, "pictureBox2");
@@ -644,9 +640,7 @@ public sealed partial class CheckerForm : Form
         resources.ApplyResources(this.installListTitleLabel, "l_install_title_list");
         this.installListTitleLabel.ForeColor = Color.Red;
         this.installListTitleLabel.Name = "l_install_title_list";
-        ListView.ColumnHeaderCollection columns = this.installListView.Columns;
-        ColumnHeader[] values = new ColumnHeader[] { this.installColumnHeader1, this.installColumnHeader2 };
-        columns.AddRange(values);
+        this.installListView.Columns.AddRange(new ColumnHeader[] { this.installColumnHeader1, this.installColumnHeader2 });
         resources.ApplyResources(this.installListView, "lv_install");
         this.installListView.Name = "lv_install";
         this.installListView.UseCompatibleStateImageBehavior = false;
@@ -700,9 +694,7 @@ public sealed partial class CheckerForm : Form
         this.supportButton.Click += new EventHandler(this.OnSupportClick);
         resources.ApplyResources(this.descriptionLabel, "l_desc");
         this.descriptionLabel.Name = "l_desc";
-        ListView.ColumnHeaderCollection headers2 = this.resultListView.Columns;
-        ColumnHeader[] headerArray2 = new ColumnHeader[] { this.invoiceColumnHeader, this.messageColumnHeader };
-        headers2.AddRange(headerArray2);
+        this.resultListView.Columns.AddRange(new ColumnHeader[] { this.invoiceColumnHeader, this.messageColumnHeader });
         resources.ApplyResources(this.resultListView, "lv_icon_search_result");
         this.resultListView.Name = "lv_icon_search_result";
         this.resultListView.SmallImageList = this.statusImageList;

@@ -112,7 +112,7 @@ public class CheckerJobTests : TestFiles
     {
         using (CheckerForm form = new CheckerForm())
         {
-            Field<ToolStripMenuItem>(form, "aboutMenuItem").PerformClick();
+            Field<ToolStripMenuItem>(form, "supportSiteMenuItem").PerformClick();
             Assert.Contains("http://support.rennero.fr", BrowserLog());
         }
     }

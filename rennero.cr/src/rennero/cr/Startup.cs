@@ -196,7 +196,7 @@ namespace rennero.cr
 
             // The constructor runs before any branch, so options, languages, the library and the
             // licence are loaded even for help, about and uninstall.
-            Startup m_Startup = new Startup(Arguments["noUI"] != null);
+            new Startup(Arguments["noUI"] != null);
             // Visual styles must be enabled before any Windows Forms control is created, so these
             // two calls come before any dialog is shown.
             System.Windows.Forms.Application.EnableVisualStyles();
@@ -272,7 +272,7 @@ namespace rennero.cr
                             if (Pr != null)
                             {
                                 // Obtenir handle
-                                ShowWindow(Pr.MainWindowHandle, 9);
+                                ShowWindow(Pr.MainWindowHandle, SW_RESTORE);
                                 // The running window is restored and brought forward before the
                                 // value is sent, so the user sees the copy that receives it.
                                 SetForegroundWindow(Pr.MainWindowHandle);
@@ -283,11 +283,11 @@ namespace rennero.cr
                                     // A global atom holds the value as a system-wide string; only
                                     // its 16-bit number travels in lParam, and the receiver turns
                                     // it back into the string.
-                                    ushort SoftWarePlugin = GlobalAddAtom(Arguments["valeur"]);
+                                    ushort atom = GlobalAddAtom(Arguments["valeur"]);
                                     // SendMessage waits until the other window has handled the
                                     // message, so the atom is still valid while the receiver reads
                                     // it.
-                                    SendMessage(Pr.MainWindowHandle, RF_JUMPMESSAGE, IntPtr.Zero, (IntPtr)SoftWarePlugin);
+                                    SendMessage(Pr.MainWindowHandle, RF_JUMPMESSAGE, IntPtr.Zero, (IntPtr)atom);
                                 }
 
                                 // This second copy exits after the handoff without opening a

@@ -190,7 +190,7 @@ namespace rennero.cr
         /// Chemin du fichier de configuration.
         /// </summary>
         [XmlIgnore] // Ne pas enregistrer ce paramètre dans le fichier XML.
-        private String dp = string.Empty;
+        private String m_CheminFichier = string.Empty;
 
         ///<summary>
         /// Constructeur avec précision du fichier de configuration à utiliser.
@@ -210,11 +210,11 @@ namespace rennero.cr
             string dossierAppData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             string userConfigFileName = dossierAppData + "\\Rennero\\Resistor Viewer\\cr.config";
             // dossier_accessible starts true and is cleared only when the probe write fails;
-            // utilisateur_ok and dossier_on become true only when opening the AppData file or the
-            // program file for reading throws, so true means that file could not be opened.
+            // utilisateur_ko and programme_ko become true when the AppData file or the program file
+            // cannot be opened for reading.
             bool dossier_accessible = true;
-            bool utilisateur_ok = false;
-            bool dossier_on = false;
+            bool utilisateur_ko = false;
+            bool programme_ko = false;
 
             // A null or empty name, as passed by the parameterless constructor, means cr.config in
             // the entry assembly's folder.
@@ -228,9 +228,9 @@ namespace rennero.cr
             {
                 // Teste si le dossier est accessible
                 string testFilename = System.IO.Path.GetDirectoryName(fileName) + "\\dossier.test";
-                StreamWriter sw5 = new StreamWriter(testFilename, false);
-                sw5.Close();
-                sw5.Dispose();
+                StreamWriter sw = new StreamWriter(testFilename, false);
+                sw.Close();
+                sw.Dispose();
                 System.IO.File.Delete(testFilename);
             }
             catch
@@ -252,11 +252,11 @@ namespace rennero.cr
                 }
                 catch
                 {
-                    utilisateur_ok = true;
+                    utilisateur_ko = true;
                 }
 
                 // No per-user file can be read yet.
-                if (utilisateur_ok == true)
+                if (utilisateur_ko == true)
                 {
                     // Teste si le fichier du dossier du programme est accessible.
                     try
@@ -267,13 +267,13 @@ namespace rennero.cr
                     }
                     catch
                     {
-                        dossier_on = true;
+                        programme_ko = true;
                     }
 
                     // Neither file can be read, so the per-user folder is created and becomes the
                     // place for the first save; CreateDirectory does nothing when the folder
                     // already exists.
-                    if (dossier_on == true)
+                    if (programme_ko == true)
                     {
                         System.IO.Directory.CreateDirectory(dossierAppData + "\\Rennero\\Resistor Viewer\\");
                         fileName = userConfigFileName;
@@ -315,13 +315,13 @@ namespace rennero.cr
                 }
                 catch
                 {
-                    dossier_on = true;
+                    programme_ko = true;
                 }
 
                 // The folder is writable but its file cannot be opened, so the per-user file is
                 // used only if it opens; otherwise the path stays here and the first save creates
                 // the file.
-                if (dossier_on == true)
+                if (programme_ko == true)
                 {
                     try
                     {
@@ -331,18 +331,19 @@ namespace rennero.cr
                     }
                     catch
                     {
-                        utilisateur_ok = true;
+                        utilisateur_ko = true;
                     }
 
-                    if (utilisateur_ok == false)
+                    if (utilisateur_ko == false)
                     {
                         fileName = userConfigFileName;
                     }
                 }
             }
 
-            // dp is the single path that Open reads and Enregistrer writes for this instance.
-            dp = fileName;
+            // m_CheminFichier is the single path that Open reads and Enregistrer writes for this
+            // instance.
+            m_CheminFichier = fileName;
             LoadDefaultConfig();
         }
 
@@ -360,7 +361,7 @@ namespace rennero.cr
         public void LoadDefaultConfig()
         {
             // True marks an instance holding only these values; Open clears it after a successful
-            // read. The lists and dp are left untouched.
+            // read. The lists and m_CheminFichier are left untouched.
             m_IsDefaultLoaded = true;
             m_Update = true;
             m_CheckConfig = true;
@@ -419,19 +420,20 @@ namespace rennero.cr
         ///<returns>La configuration chargée.</returns>
         public OptionsCR Open()
         {
-            // The fallback instance runs the constructor's path selection again, starting from dp.
-            OptionsCR monOption = new OptionsCR(dp);
+            // The fallback instance runs the constructor's path selection again, starting from
+            // m_CheminFichier.
+            OptionsCR monOption = new OptionsCR(m_CheminFichier);
             try
             {
                 // XmlSerializer builds the result through the parameterless constructor, so
                 // members missing from the file keep the defaults set there. Its path is then
-                // copied from dp, so Enregistrer writes back to the file read.
+                // copied from m_CheminFichier, so Enregistrer writes back to the file read.
                 XmlSerializer s = new XmlSerializer(typeof(OptionsCR));
-                using (TextReader r = new StreamReader(dp))
+                using (TextReader r = new StreamReader(m_CheminFichier))
                 {
                     monOption = (OptionsCR)s.Deserialize(r);
                 }
-                monOption.dp = dp;
+                monOption.m_CheminFichier = m_CheminFichier;
                 // Set after reading because this flag is itself a public field stored in the file.
                 monOption.m_IsDefaultLoaded = false;
             }
@@ -457,8 +459,9 @@ namespace rennero.cr
             try
             {
                 XmlSerializer s = new XmlSerializer(typeof(OptionsCR));
-                // StreamWriter replaces any existing file at dp with this serialization.
-                TextWriter w = new StreamWriter(dp);
+                // StreamWriter replaces any existing file at m_CheminFichier with this
+                // serialization.
+                TextWriter w = new StreamWriter(m_CheminFichier);
                 s.Serialize(w, this);
                 w.Close();
                 w.Dispose();

@@ -2,10 +2,10 @@
  * Holds the user settings as public fields that XmlSerializer writes to and reads from one XML
  * file, and decides where that file lives. The constructor checks whether the target folder is
  * writable and which candidate files can be opened. It may move an existing file into the roaming
- * profile, stores the chosen path in dr and then fills every field with defaults. Ouvrir returns a
- * new instance read from a file, or defaults when reading fails, after VerifData corrects
- * platform-dependent values. Enregistrer writes the current instance back to dr, so reading and
- * saving both depend on the path resolved at construction.
+ * profile, stores the chosen path in m_CheminFichier and then fills every field with defaults.
+ * Ouvrir returns a new instance read from a file, or defaults when reading fails, after VerifData
+ * corrects platform-dependent values. Enregistrer writes the current instance back to
+ * m_CheminFichier, so reading and saving both depend on the path resolved at construction.
  */
 using rennero.common;
 using rennero.cr.Properties;
@@ -65,7 +65,7 @@ namespace rennero.cr
         /// instance that deserialization produces.
         /// </summary>
         [XmlIgnore]
-        private string dr = string.Empty;
+        private string m_CheminFichier = string.Empty;
         /// <summary>
         /// Every public field from here on is persisted. XmlSerializer builds each instance through
         /// the parameterless constructor, so defaults are set first and only values present in the
@@ -231,7 +231,7 @@ namespace rennero.cr
                 }
             }
 
-            dr = fileName;
+            m_CheminFichier = fileName;
             // Defaults are loaded here, so a new instance is complete before any file is read into
             // it.
             LoadDefaultConfig();
@@ -322,20 +322,21 @@ namespace rennero.cr
         public OptionsCR Ouvrir(string FileName)
         {
             // This fallback object is kept only if deserialization throws. Building it runs the
-            // whole path resolution again for this.dr, including any migration. FileName decides
-            // what is read.
-            OptionsCR opts = new OptionsCR(this.dr);
+            // whole path resolution again for this.m_CheminFichier, including any migration.
+            // FileName decides what is read.
+            OptionsCR opts = new OptionsCR(this.m_CheminFichier);
 
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(OptionsCR));
                 // Deserialize creates its own instance through the parameterless constructor, so
-                // its dr is set to FileName here for Enregistrer to write back to the file read.
+                // its m_CheminFichier is set to FileName here for Enregistrer to write back to the
+                // file read.
                 using (TextReader textreader = new StreamReader(FileName))
                 {
                     opts = (OptionsCR)serializer.Deserialize(textreader);
                 }
-                opts.dr = FileName;
+                opts.m_CheminFichier = FileName;
                 // Marks that the values came from a file. The paths that only load defaults leave
                 // this flag true.
                 opts.m_IsDefaultLoaded = false;
@@ -359,7 +360,7 @@ namespace rennero.cr
         /// <returns>Les valeurs de configuration ou des valeurs par défaut en cas d'échec</returns>
         public OptionsCR Ouvrir()
         {
-            return Ouvrir(this.dr);
+            return Ouvrir(this.m_CheminFichier);
         }
 
         /// <summary>
@@ -370,9 +371,9 @@ namespace rennero.cr
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(OptionsCR));
-                // StreamWriter creates or overwrites the file at dr. The folder must already
-                // exist, and the constructor creates it only for the roaming location.
-                TextWriter textwriter = new StreamWriter(this.dr);
+                // StreamWriter creates or overwrites the file at m_CheminFichier. The folder must
+                // already exist, and the constructor creates it only for the roaming location.
+                TextWriter textwriter = new StreamWriter(this.m_CheminFichier);
                 serializer.Serialize(textwriter, this);
                 textwriter.Close();
                 textwriter.Dispose();
@@ -381,7 +382,7 @@ namespace rennero.cr
             {
                 // Failures are reported to the user instead of being thrown, so callers cannot
                 // tell whether saving succeeded.
-                AtlCommonTools.AtlMessageBoxWarning(Resources.txtErreurEnreConfigTitre, Resources.txtErreurEnreConfig, Resources._ApplicationNameCR, (IntPtr)0);
+                AtlCommonTools.AtlMessageBoxWarning(Resources.txtErreurEnreConfigTitre, Resources.txtErreurEnreConfig, Resources._ApplicationNameCR, IntPtr.Zero);
             }
         }
 

@@ -56,10 +56,9 @@ namespace rennero.common
                 if (value == null)
                     return;
 
-                AtlTool[] TbTools = value;
                 // Replaces the whole list, and unlike Ajouter it keeps null entries.
                 m_Tools.Clear();
-                foreach (AtlTool Tool in TbTools)
+                foreach (AtlTool Tool in value)
                 {
                     m_Tools.Add(Tool);
                 }
@@ -90,14 +89,14 @@ namespace rennero.common
         {
             // Returned when the file is missing or unreadable: an empty list with the same path,
             // so the result is never null.
-            AtlTools Options = new AtlTools(m_NomFichier);
+            AtlTools Outils = new AtlTools(m_NomFichier);
             XmlSerializer s = new XmlSerializer(typeof(AtlTools));
             TextReader r = null;
 
             try
             {
                 r = new StreamReader(m_NomFichier);
-                Options = (AtlTools)s.Deserialize(r);
+                Outils = (AtlTools)s.Deserialize(r);
             }
             catch
             {
@@ -108,9 +107,9 @@ namespace rennero.common
 
             // The serializer built the object with the parameterless constructor, so the path is
             // copied back for a later Enregistrer.
-            Options.m_NomFichier = m_NomFichier;
+            Outils.m_NomFichier = m_NomFichier;
 
-            return Options;
+            return Outils;
         }
 
         // Fonction d'ajout d'un Outil (Tool)
@@ -128,11 +127,10 @@ namespace rennero.common
             if (Num < 1)
                 return;
 
-            AtlTool DeuxTools = (AtlTool)m_Tools[Num];
-            AtlTool UnTool = (AtlTool)m_Tools[Num - 1];
+            AtlTool ToolDeplace = (AtlTool)m_Tools[Num];
 
             m_Tools.RemoveAt(Num);
-            m_Tools.Insert(Num - 1, DeuxTools);
+            m_Tools.Insert(Num - 1, ToolDeplace);
         }
 
         // Fonction Descendre
@@ -143,11 +141,10 @@ namespace rennero.common
             if (Num >= m_Tools.Count - 1)
                 return;
 
-            AtlTool DeuxTools = (AtlTool)m_Tools[Num];
-            AtlTool TroisTools = (AtlTool)m_Tools[Num + 1];
+            AtlTool ToolDeplace = (AtlTool)m_Tools[Num];
 
             m_Tools.RemoveAt(Num);
-            m_Tools.Insert(Num + 1, DeuxTools);
+            m_Tools.Insert(Num + 1, ToolDeplace);
         }
 
         // Remise à jour des entrées

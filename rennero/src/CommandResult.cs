@@ -3,7 +3,7 @@ namespace rennero
 	/// <summary>
 	/// Classe contenant le resultat d'une execution de commande DOS.
 	/// </summary>
-	public sealed class LicenceRecord
+	public sealed class CommandResult
 	{
 		//Equivalent code DOS.
 		private string dosCode;
@@ -20,7 +20,7 @@ namespace rennero
 		/// <param name="code">Code retour.</param>
 		/// <param name="output">Stdout.</param>
 		/// <param name="error">Stderr.</param>
-		public LicenceRecord(string code, string output, string error)
+		public CommandResult(string code, string output, string error)
 		{
 			this.dosCode = code;
 			this.standardOutput = output;
@@ -31,12 +31,12 @@ namespace rennero
 		/// Methode retournant le code DOS.
 		/// </summary>
 		/// <returns></returns>
-		public string GetTitle()
+		public string GetExitCode()
 		{
 			return this.dosCode;
 		}
 
-        public void SetTitle(string value)
+        public void SetExitCode(string value)
         {
             this.dosCode = value;
         }
@@ -45,12 +45,12 @@ namespace rennero
 		/// Methode retournant les resultats conformes.
 		/// </summary>
 		/// <returns></returns>
-		public string GetCode()
+		public string GetOutput()
 		{
 			return this.standardOutput;
 		}
 
-        public void SetCode(string value)
+        public void SetOutput(string value)
         {
             this.standardOutput = value;
         }
@@ -59,12 +59,12 @@ namespace rennero
 		/// Methode retournant les resultats en erreurs.
 		/// </summary>
 		/// <returns></returns>
-		public string GetOwner()
+		public string GetError()
 		{
 			return this.errorOutput;
 		}
 
-        public void SetOwner(string value)
+        public void SetError(string value)
         {
             this.errorOutput = value;
         }

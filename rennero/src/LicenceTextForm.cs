@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace rennero
 {
 	/// <summary>
-	/// Fenetre affichant les logs de l'engine update.
+	/// Fenetre affichant le texte de la licence.
 	/// </summary>
 	public sealed class LicenceTextForm : Form
 	{
